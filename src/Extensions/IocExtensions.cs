@@ -1,0 +1,102 @@
+using Microsoft.Extensions.DependencyInjection;
+using RabbitMQ.Client;
+using LorroLix.Sdk.Queue;
+using System;
+using System.Collections.Generic;
+
+namespace LorroLix.Sdk.Extensions
+{
+    /// <summary>
+    /// Registers the platform's query client, the queue connection and manager, and a per-scope
+    /// default outgoing message.
+    /// </summary>
+    public static class IocExtensions
+    {
+        public static IServiceCollection AddLorroLixClient(this IServiceCollection services)
+        {
+            // The "LorroLix" client name must match the name passed to CreateClient in the scoped
+            // registration below.
+            services.AddHttpClient<ILorroLixGraphQlClient, LorroLixGraphQlClient>("LorroLix");
+
+            // This later singleton registration replaces the typed-client registration when the
+            // interface is resolved, so the last registration wins.
+            services.AddSingleton<ILorroLixGraphQlClient, LorroLixGraphQlClient>();
+            services.AddSingleton<ILorroLixQueueManager, LorroLixQueueManager>();
+            
+            // One connection is shared by the whole process; LorroLixQueueSettings must already be
+            // registered or this factory throws on first resolve.
+            services.AddSingleton<IConnection>(provider =>
+            {
+                var _queueOption = provider.GetService<LorroLixQueueSettings>()!;
+
+                // Recovery restores both the connection and its declared queues and exchanges
+                // after a network drop. Async dispatch requires consumers on this connection to be
+                // async consumers.
+                var _factory = new ConnectionFactory
+                {
+                    HostName = _queueOption.HostName,
+                    Port = _queueOption.Port,
+                    UserName = _queueOption.UserName,
+                    Password = _queueOption.Password,
+
+                    VirtualHost = _queueOption.VirtualHost,
+
+                    // Enable automatic recovery
+                    AutomaticRecoveryEnabled = true,
+
+                    // Enable topology recovery
+                    TopologyRecoveryEnabled = true,
+
+                    // Set connection timeout
+                    RequestedConnectionTimeout = TimeSpan.FromMilliseconds(60000),
+
+                    // Set heartbeat interval
+                    RequestedHeartbeat = TimeSpan.FromSeconds(60),
+                    DispatchConsumersAsync = true
+                };
+
+                // Runs lazily on first resolve and throws if the broker cannot be reached.
+                return _factory.CreateConnection();
+            });
+
+            services.AddScoped(provider =>
+            {
+                // LorroLixSettings must be registered, and LorroLixApiEndpoint must be an absolute
+                // URI or the Uri constructor throws.
+                var _lorroLixOption = provider.GetService<LorroLixSettings>()!;
+                var _httpClientFactory = provider.GetService<IHttpClientFactory>()!;
+
+                var _httpClient = _httpClientFactory.CreateClient("LorroLix");
+                // Each scope creates a fresh client from the factory, so this header is added once
+                // per instance. Unlike the message header below, it is added even when the name is
+                // empty.
+                _httpClient.DefaultRequestHeaders.Add("AppId", _lorroLixOption.ApplicationName);
+
+                var _httpClientOptions = new GraphQL.Client.Http.GraphQLHttpClientOptions
+                {
+                    EndPoint = new Uri(_lorroLixOption.LorroLixApiEndpoint)
+                };
+
+                return new LorroLixGraphQLHttpClient(_httpClientOptions, new GraphQL.Client.Serializer.Newtonsoft.NewtonsoftJsonSerializer(), _httpClient);
+            });
+
+            // Each scope gets its own message, so headers added by one request never leak into
+            // another.
+            services.AddScoped(provider =>
+            {
+                var _lorroLixOption = provider.GetService<LorroLixSettings>()!;
+                var _message = new LorroLixQueueMessage();
+                _message.Headers = new Dictionary<string, string>();
+                
+                // The AppId header is left out rather than sent empty when no application name is
+                // configured.
+                if (!String.IsNullOrEmpty(_lorroLixOption.ApplicationName))
+                    _message.Headers.Add("AppId", _lorroLixOption.ApplicationName);
+
+                return _message;
+            });
+
+            return services;
+        }
+    }
+}

@@ -1,0 +1,85 @@
+using Newtonsoft.Json;
+
+namespace LorroLix.Sdk;
+
+/// <summary>
+/// Search filter for memberships, with the same fields as GetMembershipList; keep the two in step.
+/// </summary>
+public class SearchMemberships : IGraphQlInputObject
+{
+    /// <summary>
+    /// The id filters are independent and optional; any subset can be set.
+    /// </summary>
+    private InputPropertyInfo _userId;
+    [JsonConverter(typeof(QueryBuilderParameterConverter<int?>))]
+    public QueryBuilderParameter<int?> UserId
+    {
+        get => (QueryBuilderParameter<int?>) _userId.Value;
+        set => _userId = new InputPropertyInfo{Name = "userId", Value = value};
+    }
+    private InputPropertyInfo _organisationId;
+    [JsonConverter(typeof(QueryBuilderParameterConverter<int?>))]
+    public QueryBuilderParameter<int?> OrganisationId
+    {
+        get => (QueryBuilderParameter<int?>) _organisationId.Value;
+        set => _organisationId = new InputPropertyInfo{Name = "organisationId", Value = value};
+    }
+    private InputPropertyInfo _jobId;
+    [JsonConverter(typeof(QueryBuilderParameterConverter<int?>))]
+    public QueryBuilderParameter<int?> JobId
+    {
+        get => (QueryBuilderParameter<int?>) _jobId.Value;
+        set => _jobId = new InputPropertyInfo{Name = "jobId", Value = value};
+    }
+    /// <summary>
+    /// Permission is a collection of nullable enums, so several values go in one filter.
+    /// </summary>
+    private InputPropertyInfo _permission;
+    [JsonConverter(typeof(QueryBuilderParameterConverter<ICollection<MembershipPermission?>?>))]
+    public QueryBuilderParameter<ICollection<MembershipPermission?>?> Permission
+    {
+        get => (QueryBuilderParameter<ICollection<MembershipPermission?>?>) _permission.Value;
+        set => _permission = new InputPropertyInfo{Name = "permission", Value = value};
+    }
+    /// <summary>
+    /// The bounds are separate; assigning only one gives an open-ended range.
+    /// </summary>
+    private InputPropertyInfo _createdUtcFrom;
+    [JsonConverter(typeof(QueryBuilderParameterConverter<DateTime?>))]
+    public QueryBuilderParameter<DateTime?> CreatedUtcFrom
+    {
+        get => (QueryBuilderParameter<DateTime?>) _createdUtcFrom.Value;
+        set => _createdUtcFrom = new InputPropertyInfo{Name = "createdUtcFrom", Value = value};
+    }
+    private InputPropertyInfo _createdUtcTo;
+    [JsonConverter(typeof(QueryBuilderParameterConverter<DateTime?>))]
+    public QueryBuilderParameter<DateTime?> CreatedUtcTo
+    {
+        get => (QueryBuilderParameter<DateTime?>) _createdUtcTo.Value;
+        set => _createdUtcTo = new InputPropertyInfo{Name = "createdUtcTo", Value = value};
+    }
+    
+    /// <summary>
+    /// Yield order follows declaration order; only properties whose setter has run are included.
+    /// </summary>
+    IEnumerable<InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
+    {
+        if(_userId.Name != null)
+            yield return _userId;
+        if(_organisationId.Name != null)
+            yield return _organisationId;
+        if(_jobId.Name != null)
+            yield return _jobId;
+        if(_permission.Name != null)
+            yield return _permission;
+        if(_createdUtcFrom.Name != null)
+            yield return _createdUtcFrom;
+        if(_createdUtcTo.Name != null)
+            yield return _createdUtcTo;
+    }
+    
+    public SearchMemberships()
+    {
+        
+    }
+}
