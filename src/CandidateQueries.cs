@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Newtonsoft.Json;
 using GraphQL;
-using GraphQL.Client.Abstractions;
 
 namespace LorroLix.Sdk
 {

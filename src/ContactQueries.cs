@@ -78,7 +78,7 @@ namespace LorroLix.Sdk
 		{
 			return ExceptField("searchContacts");
 		}
-		public ContactQueriesQueryBuilder() : base(fieldsToSelect: null, parentType: null)
+		public ContactQueriesQueryBuilder() : base(null, null)
 		{
 		}
 	}
@@ -189,7 +189,7 @@ namespace LorroLix.Sdk
 		{
 			return ExceptField("deleted");
 		}
-		public ContactQueryBuilder() : base(fieldsToSelect: null, parentType: null)
+		public ContactQueryBuilder() : base(null, null)
 		{
 		}
 	}
@@ -282,7 +282,7 @@ namespace LorroLix.Sdk
 		{
 			return ExceptField("results");
 		}
-		public ContactTypeResultSetQueryBuilder() : base(fieldsToSelect: null, parentType: null)
+		public ContactTypeResultSetQueryBuilder() : base(null, null)
 		{
 		}
 	}

@@ -1,6 +1,4 @@
 using GraphQL;
-using GraphQL.Client.Abstractions;
-using GraphQL.Client.Abstractions.Websocket;
 using GraphQL.Client.Http;
 using GraphQL.Client.Serializer.Newtonsoft;
 using Newtonsoft.Json;

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using GraphQL;
-using GraphQL.Client.Abstractions.Websocket;
 using GraphQL.Client.Http;
 using Newtonsoft.Json;
 

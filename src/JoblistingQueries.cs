@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using GraphQL;
-using GraphQL.Client.Abstractions;
 using Newtonsoft.Json;
 
 namespace LorroLix.Sdk

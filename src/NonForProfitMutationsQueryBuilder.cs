@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq.Expressions;
 using GraphQL;
 using Newtonsoft.Json;
-using GraphQL.Client.Abstractions.Websocket;
 
 namespace LorroLix.Sdk
 {

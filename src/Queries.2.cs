@@ -1,5 +1,4 @@
 using GraphQL;
-using GraphQL.Client.Abstractions;
 using GraphQL.Client.Serializer.Newtonsoft;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;

@@ -1,13 +1,5 @@
 using System.Collections.Generic;
 using System.Linq.Expressions;
-using LorroLix.Sdk.Base;
-using LorroLix.Sdk.Response;
-using LorroLix.Sdk.Attributes;
-using LorroLix.Sdk.Builders;
-using LorroLix.Sdk.Directives;
-using LorroLix.Sdk.Entities;
-using LorroLix.Sdk.Input;
-using LorroLix.Sdk.Inputs;
 
 namespace LorroLix.Sdk
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using GraphQL;
-using GraphQL.Client.Abstractions.Websocket;
 using GraphQL.Client.Http;
 using Newtonsoft.Json;
 

@@ -105,7 +105,7 @@ namespace LorroLix.Sdk
 		/// Passes no preselected fields and no parent type, so a new builder starts with nothing
 		/// selected until With calls are made.
 		/// </summary>
-		public SettingQueriesQueryBuilder() : base(fieldsToSelect: null, parentType: null)
+		public SettingQueriesQueryBuilder() : base(null, null)
 		{
 		}
 	}
@@ -149,7 +149,7 @@ namespace LorroLix.Sdk
 		{
 			return ExceptField("keyValuePairs");
 		}
-		public PaymentMethodSettingsQueryBuilder() : base(fieldsToSelect: null, parentType: null)
+		public PaymentMethodSettingsQueryBuilder() : base(null, null)
 		{
 		}
 	}
@@ -187,7 +187,7 @@ namespace LorroLix.Sdk
 		{
 			return ExceptField("value");
 		}
-		public SettingKeyValuePairQueryBuilder() : base(fieldsToSelect: null, parentType: null)
+		public SettingKeyValuePairQueryBuilder() : base(null, null)
 		{
 		}
 	}
@@ -223,7 +223,7 @@ namespace LorroLix.Sdk
 		{
 			return ExceptField("keyValuePairs");
 		}
-		public SubscriptionSettingsQueryBuilder() : base(fieldsToSelect: null, parentType: null)
+		public SubscriptionSettingsQueryBuilder() : base(null, null)
 		{
 		}
 	}
@@ -263,7 +263,7 @@ namespace LorroLix.Sdk
 		{
 			return ExceptField("keyValuePairs");
 		}
-		public MemberAccountSettingsQueryBuilder() : base(fieldsToSelect: null, parentType: null)
+		public MemberAccountSettingsQueryBuilder() : base(null, null)
 		{
 		}
 	}
@@ -298,7 +298,7 @@ namespace LorroLix.Sdk
 		{
 			return ExceptField("keyValuePairs");
 		}
-		public OrgAccountSettingsQueryBuilder() : base(fieldsToSelect: null, parentType: null)
+		public OrgAccountSettingsQueryBuilder() : base(null, null)
 		{
 		}
 	}
@@ -333,7 +333,7 @@ namespace LorroLix.Sdk
 		{
 			return ExceptField("keyValuePairs");
 		}
-		public NfpAccountSettingsQueryBuilder() : base(fieldsToSelect: null, parentType: null)
+		public NfpAccountSettingsQueryBuilder() : base(null, null)
 		{
 		}
 	}
@@ -383,7 +383,7 @@ namespace LorroLix.Sdk
 		{
 			return ExceptField("state");
 		}
-		public LinkedInSettingsQueryBuilder() : base(fieldsToSelect: null, parentType: null)
+		public LinkedInSettingsQueryBuilder() : base(null, null)
 		{
 		}
 	}

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Newtonsoft.Json;
 using GraphQL;
-using GraphQL.Client.Abstractions;
 
 namespace LorroLix.Sdk
 {

@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using LorroLix.Sdk.Client.Where;
 
 namespace LorroLix.Sdk;
 
