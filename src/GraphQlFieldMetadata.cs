@@ -60,11 +60,11 @@ namespace LorroLix.Sdk
 
         internal string Build(Formatting formatting)
         {
-            var indented = formatting == Formatting.Indented;
+            var (colon, comma) = GraphQlQueryBuilder.Separators(formatting);
             var builder = new StringBuilder("@").Append(_name);
             if (_arguments.Count > 0)
-                builder.Append('(').Append(string.Join(indented ? ", " : ",", _arguments.Select(a =>
-                    a.Key + (indented ? ": " : ":") + GraphQlQueryBuilder.BuildArgumentValue(a.Value, formatting)))).Append(')');
+                builder.Append('(').Append(string.Join(comma, _arguments.Select(a =>
+                    a.Key + colon + GraphQlQueryBuilder.BuildArgumentValue(a.Value, formatting)))).Append(')');
 
             return builder.ToString();
         }

@@ -39,17 +39,17 @@ namespace LorroLix.Sdk
             _operationName = operationName;
         }
 
-        public virtual void Clear() => _fieldCriteria.Clear();
+        public void Clear() => _fieldCriteria.Clear();
 
-        public virtual void IncludeAllFields() => IncludeFields(AllFields, [GetType()]);
+        public void IncludeAllFields() => IncludeFields([GetType()]);
 
         /// <summary>
         /// Selects every field that needs no arguments. A field whose builder type is already being
         /// expanded above it is left out, and so is an object field left with nothing selected.
         /// </summary>
-        private void IncludeFields(IEnumerable<GraphQlFieldMetadata> fields, List<Type> expandedTypes)
+        private void IncludeFields(List<Type> expandedTypes)
         {
-            foreach (var field in fields.Where(f => !f.RequiresParameters))
+            foreach (var field in AllFields.Where(f => !f.RequiresParameters))
             {
                 if (field.QueryBuilderType == null)
                 {
@@ -60,8 +60,8 @@ namespace LorroLix.Sdk
                 if (expandedTypes.Contains(field.QueryBuilderType))
                     continue;
 
-                var builder = (GraphQlQueryBuilder)Activator.CreateInstance(field.QueryBuilderType)!;
-                builder.IncludeFields(builder.AllFields, [.. expandedTypes, field.QueryBuilderType]);
+                var builder = (GraphQlQueryBuilder)Activator.CreateInstance(field.QueryBuilderType);
+                builder.IncludeFields([.. expandedTypes, field.QueryBuilderType]);
                 if (builder._fieldCriteria.Count > 0)
                     AddField(new GraphQlFieldCriteria(field.Name, null, builder, null, null));
             }
@@ -71,6 +71,7 @@ namespace LorroLix.Sdk
         {
             var builder = new StringBuilder();
             var indented = formatting == Formatting.Indented;
+            var (colon, comma) = Separators(formatting);
             if (_operationType != null)
             {
                 builder.Append(_operationType);
@@ -80,8 +81,8 @@ namespace LorroLix.Sdk
                 if (_queryParameters.Count > 0)
                 {
                     builder.Append('(');
-                    builder.Append(string.Join(indented ? ", " : ",", _queryParameters.Values.Select(p =>
-                        "$" + p.Name + (indented ? ": " : ":") + p.GraphQlTypeName +
+                    builder.Append(string.Join(comma, _queryParameters.Values.Select(p =>
+                        "$" + p.Name + colon + p.GraphQlTypeName +
                         (p.HasDefaultValue ? (indented ? " = " : "=") + BuildArgumentValue(p.Value, formatting) : ""))));
                     builder.Append(')');
                 }
@@ -97,6 +98,7 @@ namespace LorroLix.Sdk
         private void AppendSelectionSet(StringBuilder builder, Formatting formatting, int level, byte indentationSize)
         {
             var indented = formatting == Formatting.Indented;
+            var (colon, comma) = Separators(formatting);
             builder.Append('{');
             var first = true;
             foreach (var field in _fieldCriteria.Values)
@@ -108,14 +110,14 @@ namespace LorroLix.Sdk
 
                 first = false;
                 if (!string.IsNullOrEmpty(field.Alias))
-                    builder.Append(field.Alias).Append(indented ? ": " : ":");
+                    builder.Append(field.Alias).Append(colon);
 
                 builder.Append(field.FieldName);
                 if (field.Arguments is { Count: > 0 })
                 {
                     builder.Append('(');
-                    builder.Append(string.Join(indented ? ", " : ",", field.Arguments.Select(a =>
-                        a.ArgumentName + (indented ? ": " : ":") + BuildArgumentValue(a.ArgumentValue, formatting))));
+                    builder.Append(string.Join(comma, field.Arguments.Select(a =>
+                        a.ArgumentName + colon + BuildArgumentValue(a.ArgumentValue, formatting))));
                     builder.Append(')');
                 }
 
@@ -142,7 +144,7 @@ namespace LorroLix.Sdk
         /// </summary>
         internal static string BuildArgumentValue(object value, Formatting formatting)
         {
-            var indented = formatting == Formatting.Indented;
+            var (colon, comma) = Separators(formatting);
             if (value is IGraphQlArgumentBuilder argumentBuilder &&
                 argumentBuilder.TryBuild(new GraphQlArgumentBuilderContext { Formatting = formatting }, out var graphQlString))
                 return graphQlString;
@@ -167,16 +169,22 @@ namespace LorroLix.Sdk
                 case DateTimeOffset dateTimeOffset:
                     return "\"" + dateTimeOffset.ToString("O", CultureInfo.InvariantCulture) + "\"";
                 case IGraphQlInputObject inputObject:
-                    return "{" + string.Join(indented ? ", " : ",", inputObject.GetPropertyValues().Select(p =>
-                        p.Name + (indented ? ": " : ":") + BuildArgumentValue(p.Value, formatting))) + "}";
+                    return "{" + string.Join(comma, inputObject.GetPropertyValues().Select(p =>
+                        p.Name + colon + BuildArgumentValue(p.Value, formatting))) + "}";
                 case IEnumerable items:
-                    return "[" + string.Join(indented ? ", " : ",", items.Cast<object>().Select(i => BuildArgumentValue(i, formatting))) + "]";
+                    return "[" + string.Join(comma, items.Cast<object>().Select(i => BuildArgumentValue(i, formatting))) + "]";
                 case IFormattable number when value.GetType().IsPrimitive || value is decimal:
                     return number.ToString(null, CultureInfo.InvariantCulture);
                 default:
                     return JsonConvert.ToString(Convert.ToString(value, CultureInfo.InvariantCulture));
             }
         }
+
+        /// <summary>
+        /// The name and list separators: compact on one line, spaced when indented.
+        /// </summary>
+        internal static (string Colon, string Comma) Separators(Formatting formatting) =>
+            formatting == Formatting.Indented ? (": ", ", ") : (":", ",");
 
         protected void AddField(GraphQlFieldCriteria field) => _fieldCriteria[field.Alias ?? field.FieldName] = field;
 
