@@ -44,8 +44,6 @@ namespace LorroLix.Sdk
         {
         }
 
-        public new T Value => (T)base.Value;
-
         public static implicit operator QueryBuilderParameter<T>(T value) => new(value);
     }
 

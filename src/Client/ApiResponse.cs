@@ -20,6 +20,4 @@ public class ApiResponse<T>
 public class QueueResponse
 {
     public HttpStatusCode Code { get; set; }
-
-    public string Message { get; set; }
 }
