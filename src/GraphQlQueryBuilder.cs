@@ -164,10 +164,8 @@ namespace LorroLix.Sdk
                 case Enum enumValue:
                     var member = enumValue.GetType().GetField(enumValue.ToString());
                     return member?.GetCustomAttribute<EnumMemberAttribute>()?.Value ?? enumValue.ToString();
-                case DateTime dateTime:
-                    return "\"" + dateTime.ToString("O", CultureInfo.InvariantCulture) + "\"";
-                case DateTimeOffset dateTimeOffset:
-                    return "\"" + dateTimeOffset.ToString("O", CultureInfo.InvariantCulture) + "\"";
+                case DateTime or DateTimeOffset:
+                    return "\"" + ((IFormattable)value).ToString("O", CultureInfo.InvariantCulture) + "\"";
                 case IGraphQlInputObject inputObject:
                     return "{" + string.Join(comma, inputObject.GetPropertyValues().Select(p =>
                         p.Name + colon + BuildArgumentValue(p.Value, formatting))) + "}";

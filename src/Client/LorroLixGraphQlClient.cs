@@ -17,6 +17,7 @@ namespace LorroLix.Sdk;
 /// </summary>
 public class LorroLixGraphQlClient : ILorroLixGraphQlClient
 {
+    private static readonly JsonSerializerSettings VariablesSettings = new NewtonsoftJsonSerializer().JsonSerializerSettings;
     private readonly IServiceScopeFactory _scopeFactory;
     private readonly LorroLixSettings _settings;
     private readonly ILogger _logger;
@@ -62,7 +63,7 @@ public class LorroLixGraphQlClient : ILorroLixGraphQlClient
         message.Query = queueRequest.Query;
         message.Variables = queueRequest.Variables == null
             ? null
-            : JsonDocument.Parse(JsonConvert.SerializeObject(queueRequest.Variables, new NewtonsoftJsonSerializer().JsonSerializerSettings));
+            : JsonDocument.Parse(JsonConvert.SerializeObject(queueRequest.Variables, VariablesSettings));
         scope.ServiceProvider.GetRequiredService<ILorroLixQueueManager>().SendLorroLixMessage(message);
         return Task.FromResult(new QueueResponse { Code = HttpStatusCode.Accepted });
     }
