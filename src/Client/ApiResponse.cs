@@ -15,7 +15,8 @@ public class ApiResponse<T>
 }
 
 /// <summary>
-/// What the client answers for a queued request: Accepted once it is handed to the queue.
+/// What the client answers for a queued request: Accepted once it is handed to the queue; when the
+/// broker can't take it, the request throws.
 /// </summary>
 public class QueueResponse
 {

@@ -66,7 +66,8 @@ internal static class GraphQlClientExtensions
                 return new ApiResponse<T>
                 {
                     Response = response.Data.SelectToken("$.." + operationName).ToObject<T>(),
-                    Code = userStatusCode != HttpStatusCode.OK ? userStatusCode : HttpStatusCode.OK
+                    Code = userStatusCode != HttpStatusCode.OK ? userStatusCode : HttpStatusCode.OK,
+                    Message = apiResponse.Message
                 };
 
             return new ApiResponse<T>

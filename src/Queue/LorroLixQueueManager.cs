@@ -51,9 +51,9 @@ public class LorroLixQueueManager : ILorroLixQueueManager
         }
         catch (Exception e)
         {
-            // Failures are only logged, never rethrown, so callers can't tell whether the publish
-            // happened.
+            // Logged and rethrown, so the caller knows the message was not sent.
             _logger.LogError("Producer error: " + e.Message);
+            throw;
         }
     }
 }

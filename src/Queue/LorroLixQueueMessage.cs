@@ -35,9 +35,9 @@ public class LorroLixQueueMessage : IDisposable
     /// </summary>
     public void Dispose()
     {
-        // Dispose only clears references; the JsonDocument itself is not disposed here.
         OperationName = null;
         Query = null;
+        Variables?.Dispose();
         Variables = null;
         Headers = null;
     }

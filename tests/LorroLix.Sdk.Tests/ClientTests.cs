@@ -7,6 +7,7 @@ using LorroLix.Sdk.Queue;
 using LorroLix.Sdk.Stubs;
 using Microsoft.Extensions.DependencyInjection;
 using RabbitMQ.Client;
+using RabbitMQ.Client.Exceptions;
 using Xunit;
 
 namespace LorroLix.Sdk.Tests;
@@ -106,6 +107,16 @@ public sealed class ClientTests : IDisposable
         Assert.Equal("{\"input\":{\"jobIdentifier\":\"j-1\",\"status\":\"PUBLISHED\"}}", message.GetProperty("Variables").GetRawText());
         Assert.Equal("tests", message.GetProperty("Headers").GetProperty("AppId").GetString());
         Assert.Equal(0u, channel.MessageCount(queue));
+    }
+
+    [Fact]
+    public async Task QueuedRequestOnALostBrokerConnectionThrows()
+    {
+        using var provider = BuildProvider($"http://127.0.0.1:{_port}/graphql/");
+        provider.GetRequiredService<IConnection>().Close();
+
+        await Assert.ThrowsAsync<AlreadyClosedException>(() => provider.GetRequiredService<ILorroLixGraphQlClient>()
+            .Request(new QueueRequest { OperationName = "UpdateJobStatus", Query = "mutation UpdateJobStatus{job{updateJobStatus{identifier}}}" }));
     }
 
     [Fact]
