@@ -27,19 +27,19 @@ namespace LorroLix.Sdk.Extensions
             // registered or this factory throws on first resolve.
             services.AddSingleton<IConnection>(provider =>
             {
-                var _queueOption = provider.GetService<LorroLixQueueSettings>()!;
+                var queueOption = provider.GetService<LorroLixQueueSettings>()!;
 
                 // Recovery restores both the connection and its declared queues and exchanges
                 // after a network drop. Async dispatch requires consumers on this connection to be
                 // async consumers.
-                var _factory = new ConnectionFactory
+                var factory = new ConnectionFactory
                 {
-                    HostName = _queueOption.HostName,
-                    Port = _queueOption.Port,
-                    UserName = _queueOption.UserName,
-                    Password = _queueOption.Password,
+                    HostName = queueOption.HostName,
+                    Port = queueOption.Port,
+                    UserName = queueOption.UserName,
+                    Password = queueOption.Password,
 
-                    VirtualHost = _queueOption.VirtualHost,
+                    VirtualHost = queueOption.VirtualHost,
 
                     // Enable automatic recovery
                     AutomaticRecoveryEnabled = true,
@@ -56,44 +56,44 @@ namespace LorroLix.Sdk.Extensions
                 };
 
                 // Runs lazily on first resolve and throws if the broker cannot be reached.
-                return _factory.CreateConnection();
+                return factory.CreateConnection();
             });
 
             services.AddScoped(provider =>
             {
                 // LorroLixSettings must be registered, and LorroLixApiEndpoint must be an absolute
                 // URI or the Uri constructor throws.
-                var _lorroLixOption = provider.GetService<LorroLixSettings>()!;
-                var _httpClientFactory = provider.GetService<IHttpClientFactory>()!;
+                var lorroLixOption = provider.GetService<LorroLixSettings>()!;
+                var httpClientFactory = provider.GetService<IHttpClientFactory>()!;
 
-                var _httpClient = _httpClientFactory.CreateClient("LorroLix");
+                var httpClient = httpClientFactory.CreateClient("LorroLix");
                 // Each scope creates a fresh client from the factory, so this header is added once
                 // per instance. Unlike the message header below, it is added even when the name is
                 // empty.
-                _httpClient.DefaultRequestHeaders.Add("AppId", _lorroLixOption.ApplicationName);
+                httpClient.DefaultRequestHeaders.Add("AppId", lorroLixOption.ApplicationName);
 
-                var _httpClientOptions = new GraphQL.Client.Http.GraphQLHttpClientOptions
+                var httpClientOptions = new GraphQL.Client.Http.GraphQLHttpClientOptions
                 {
-                    EndPoint = new Uri(_lorroLixOption.LorroLixApiEndpoint)
+                    EndPoint = new Uri(lorroLixOption.LorroLixApiEndpoint)
                 };
 
-                return new LorroLixGraphQLHttpClient(_httpClientOptions, new GraphQL.Client.Serializer.Newtonsoft.NewtonsoftJsonSerializer(), _httpClient);
+                return new LorroLixGraphQLHttpClient(httpClientOptions, new GraphQL.Client.Serializer.Newtonsoft.NewtonsoftJsonSerializer(), httpClient);
             });
 
             // Each scope gets its own message, so headers added by one request never leak into
             // another.
             services.AddScoped(provider =>
             {
-                var _lorroLixOption = provider.GetService<LorroLixSettings>()!;
-                var _message = new LorroLixQueueMessage();
-                _message.Headers = new Dictionary<string, string>();
+                var lorroLixOption = provider.GetService<LorroLixSettings>()!;
+                var message = new LorroLixQueueMessage();
+                message.Headers = new Dictionary<string, string>();
                 
                 // The AppId header is left out rather than sent empty when no application name is
                 // configured.
-                if (!String.IsNullOrEmpty(_lorroLixOption.ApplicationName))
-                    _message.Headers.Add("AppId", _lorroLixOption.ApplicationName);
+                if (!String.IsNullOrEmpty(lorroLixOption.ApplicationName))
+                    message.Headers.Add("AppId", lorroLixOption.ApplicationName);
 
-                return _message;
+                return message;
             });
 
             return services;
