@@ -46,7 +46,7 @@ internal static class GraphQlClientExtensions
                 };
             }
 
-            if (response?.Data != null)
+            if (response.Data != null)
             {
                 // Recursive descent finds the operation field at any depth; a missing field yields
                 // an empty string for the deserializer.
@@ -56,7 +56,7 @@ internal static class GraphQlClientExtensions
                     {
                         NullValueHandling = NullValueHandling.Ignore
                     });
-                apiResponse.Code = userStatusCode != HttpStatusCode.OK ? userStatusCode : HttpStatusCode.OK;
+                apiResponse.Code = userStatusCode;
             }
         }
         catch (JsonReaderException)
@@ -66,7 +66,7 @@ internal static class GraphQlClientExtensions
                 return new ApiResponse<T>
                 {
                     Response = response.Data.SelectToken("$.." + operationName).ToObject<T>(),
-                    Code = userStatusCode != HttpStatusCode.OK ? userStatusCode : HttpStatusCode.OK,
+                    Code = userStatusCode,
                     Message = apiResponse.Message
                 };
 
